@@ -1,0 +1,6 @@
+namespace Lormebex.Ginekologia
+{
+	public class MiesniakDataModule : JamaBrzuszna.ZmianaDataModule
+	{
+	}
+}

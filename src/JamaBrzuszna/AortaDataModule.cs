@@ -1,0 +1,9 @@
+namespace Lormebex.JamaBrzuszna
+{
+	public class AortaDataModule : NarzadDataModule
+	{
+		public AortaDataModule() : base("Przestrzeń zaotrzewnowa", typeof(Page6), null)
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Lormebex.JamaBrzuszna
+{
+	public class GruczolKrokowyDataModule : NarzadDataModule
+	{
+		public GruczolKrokowyDataModule() : base("Gruczoł krokowy", typeof(Page10), ZMIANY)
+		{
+		}
+	}
+}

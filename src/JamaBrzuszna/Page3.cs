@@ -1,0 +1,10 @@
+namespace Lormebex.JamaBrzuszna
+{
+	/// <summary>"Wątroba II".</summary>
+	public class Page3 : Strona
+	{
+		public Page3() : base(false, true)
+		{
+		}
+	}
+}

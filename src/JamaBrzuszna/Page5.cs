@@ -1,0 +1,10 @@
+namespace Lormebex.JamaBrzuszna
+{
+	/// <summary>"Śledziona".</summary>
+	public class Page5 : Strona
+	{
+		public Page5() : base(true, true)
+		{
+		}
+	}
+}

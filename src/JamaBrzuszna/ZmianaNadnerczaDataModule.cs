@@ -1,0 +1,6 @@
+namespace Lormebex.JamaBrzuszna
+{
+	public class ZmianaNadnerczaDataModule : ZmianaDataModule
+	{
+	}
+}

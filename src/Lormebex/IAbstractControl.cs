@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace Lormebex
+{
+	public interface IAbstractControl
+	{
+		Control[] GetPages();
+		string[] GetNames();
+	}
+}
