@@ -58,8 +58,7 @@ public class JamaBrzusznaTests : IDisposable
 	private void Plec(string plec)
 	{
 		this.control.Page1.Plec.SelectedItem = plec;
-		this.module.GetData();
-		this.module.SetData();
+		((TabControl)this.control.Controls[0]).SelectedIndex = 1;
 	}
 
 	[Fact]
@@ -89,10 +88,11 @@ public class JamaBrzusznaTests : IDisposable
 	}
 
 	[Fact]
-	public void ZamkniecieOknaZwalniaStrony()
+	public void DisposeModuluZwalniaStrony()
 	{
-		this.okno.Close();
+		this.module.Dispose(true);
 		Assert.All(this.control.GetPages(), page => Assert.True(page.IsDisposed));
+		Assert.False(this.okno.IsDisposed);
 		Assert.Null(this.module.Data);
 	}
 
@@ -120,7 +120,9 @@ public class JamaBrzusznaTests : IDisposable
 		for(int i = 0; i < strony.Length; i++) strony[i].Opis.Text = "opis " + i;
 		this.module.GetData();
 		foreach(Strona strona in strony) strona.Opis.Text = "";
+		this.control.Page1.Plec.SelectedItem = null;
 		this.module.SetData();
+		Assert.Equal("kobieta", this.control.Page1.Plec.SelectedItem);
 		Assert.Equal(Enumerable.Range(0, strony.Length).Select(i => "opis " + i), strony.Select(s => s.Opis.Text));
 		List<string> linie = this.Linie();
 		string[] oczekiwane = { "Wątroba: opis 0", "Pęcherzyk żółciowy: opis 1", "Trzustka: opis 2", "Śledziona: opis 3", "Przestrzeń zaotrzewnowa: opis 4", "   opis 5", "Macica: opis 6", "Jajnik prawy: opis 7" };
@@ -139,8 +141,8 @@ public class JamaBrzusznaTests : IDisposable
 		}
 		Dodaj(this.control.GPage2.MiesniakSelector, this.control.GPage2.Miesniak, "miesniak");
 		ListBox lista = this.control.Page3.Selector.Controls.OfType<ListBox>().First();
-		lista.SelectedIndex = 1;
-		Assert.Equal("zmiana 0", this.control.Page3.Zmiana.Text);
+		lista.SelectedIndex = 0;
+		Assert.Equal("usunieta", this.control.Page3.Zmiana.Text);
 		foreach(Strona strona in strony)
 		{
 			strona.Selector.Controls.OfType<ListBox>().First().SelectedIndex = 0;

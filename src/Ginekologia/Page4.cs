@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace Lormebex.Ginekologia
 {
 	/// <summary>"Jajnik prawy": the ovary's description and lesions.</summary>
@@ -7,7 +9,8 @@ namespace Lormebex.Ginekologia
 
 		public Page4() : base(false, false)
 		{
-			this.JajnikPrawy = this.Dodaj("", new Strona(true, true), 500);
+			this.JajnikPrawy = new Strona(true, true) { Dock = DockStyle.Fill };
+			this.Controls.Add(this.JajnikPrawy);
 		}
 	}
 }

@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace Lormebex.Ginekologia
 {
 	/// <summary>"Jajnik lewy": the ovary's description and lesions.</summary>
@@ -7,7 +9,8 @@ namespace Lormebex.Ginekologia
 
 		public Page5() : base(false, false)
 		{
-			this.JajnikLewy = this.Dodaj("", new Strona(true, true), 500);
+			this.JajnikLewy = new Strona(true, true) { Dock = DockStyle.Fill };
+			this.Controls.Add(this.JajnikLewy);
 		}
 	}
 }

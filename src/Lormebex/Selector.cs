@@ -40,8 +40,6 @@ namespace Lormebex
 			this.editor = editor;
 			this.itemType = itemType;
 			this.list = list;
-			this.lista.Items.Clear();
-			this.lista.Items.AddRange(list.ToArray());
 		}
 
 		private void Dodaj(object sender, EventArgs e)
