@@ -95,22 +95,21 @@ namespace Lormebex.Pediatria
 			
 			// Both kidney pages hold a PNerka, so the page type alone decides whether right or
 			// left data is read.
-			if (control is PBrzuchPage7)
+			if (control is PBrzuchPage7 page7)
 			{
-				((PNerkaDataModule)this[NERKA_PRAWA_KEY]).GetData(((PBrzuchPage7)control).NerkaPrawa);	
+				((PNerkaDataModule)this[NERKA_PRAWA_KEY]).GetData(page7.NerkaPrawa);	
 			}
-			if (control is PBrzuchPage8)
+			if (control is PBrzuchPage8 page8)
 			{
-				((PNerkaDataModule)this[NERKA_LEWA_KEY]).GetData(((PBrzuchPage8)control).NerkaLewa);
+				((PNerkaDataModule)this[NERKA_LEWA_KEY]).GetData(page8.NerkaLewa);
 			}
 
       ((PNadnerczaPecherzDataModule)this[NADNERCZA_PECHERZ_KEY]).GetData(control);
 			((Lormebex.JamaBrzuszna.GruczolKrokowyDataModule)this[KROK_KEY]).GetData(control);
 			((Lormebex.JamaBrzuszna.MacicaDataModule)this[MACICA_KEY]).GetData(control);
 			
-			if(control is JamaBrzuszna.Page12)
+			if(control is JamaBrzuszna.Page12 page)
 			{
-				Lormebex.JamaBrzuszna.Page12 page = (Lormebex.JamaBrzuszna.Page12)control;
 				this[KOMENTARZ_KEY] = page.Komentarz.Text;
 				this[BADANIE_KEY] = page.BadanieWykonalCombo.Text;
 			}
@@ -131,13 +130,13 @@ namespace Lormebex.Pediatria
 			((Lormebex.JamaBrzuszna.SledzionaDataModule)this[SLEDZIONA_KEY]).SetData(control);
 			((Lormebex.JamaBrzuszna.AortaDataModule)this[AORTA_KEY]).SetData(control);
 
-			if (control is PBrzuchPage7)
+			if (control is PBrzuchPage7 page7)
 			{
-				((PNerkaDataModule)this[NERKA_PRAWA_KEY]).SetData(((PBrzuchPage7)control).NerkaPrawa);	
+				((PNerkaDataModule)this[NERKA_PRAWA_KEY]).SetData(page7.NerkaPrawa);	
 			}
-			if (control is PBrzuchPage8)
+			if (control is PBrzuchPage8 page8)
 			{
-				((PNerkaDataModule)this[NERKA_LEWA_KEY]).SetData(((PBrzuchPage8)control).NerkaLewa);
+				((PNerkaDataModule)this[NERKA_LEWA_KEY]).SetData(page8.NerkaLewa);
 			}
 
 			((PNadnerczaPecherzDataModule)this[NADNERCZA_PECHERZ_KEY]).SetData(control);
@@ -174,9 +173,8 @@ namespace Lormebex.Pediatria
 			((Lormebex.JamaBrzuszna.MacicaDataModule)this[MACICA_KEY]).SetData(control);
 			
 			// The comment and examiner are written back only when the page passed in is Page12.
-			if(control is Lormebex.JamaBrzuszna.Page12)
+			if(control is Lormebex.JamaBrzuszna.Page12 page)
 			{
-				Lormebex.JamaBrzuszna.Page12 page = (Lormebex.JamaBrzuszna.Page12)control;
 				page.Komentarz.Text = this.GetString(KOMENTARZ_KEY);
 				page.BadanieWykonalCombo.Text = this.GetString(BADANIE_KEY);
 			}
