@@ -8,14 +8,14 @@ namespace Lormebex
 	public class NarzadDataModule : AbstractDataModule
 	{
 		private Type strona;
-		private string lista;
+		private string kluczListy;
 
 		/// <summary>The name heads the organ in the report (none when null); the list key is null for an organ without lesions.</summary>
-		public NarzadDataModule(string name, Type strona, string lista)
+		public NarzadDataModule(string name, Type strona, string kluczListy)
 		{
 			this.name = name;
 			this.strona = strona;
-			this.lista = lista;
+			this.kluczListy = kluczListy;
 		}
 
 		#region Implementacja - AbstractDataModule
@@ -23,7 +23,7 @@ namespace Lormebex
 		public override void Initialize()
 		{
 			this[OPIS_KEY] = "";
-			if(this.lista != null) this[this.lista] = new DataList();
+			if(this.kluczListy != null) this[this.kluczListy] = new DataList();
 		}
 
 		public override void GetData(Control control)
@@ -46,8 +46,8 @@ namespace Lormebex
 			}
 			render.Write(this.GetString(OPIS_KEY));
 			render.NewLine();
-			if(this.lista == null) return render;
-			foreach(AbstractDataModule zmiana in (DataList)this[this.lista]) render = zmiana.FillRender(render);
+			if(this.kluczListy == null) return render;
+			foreach(AbstractDataModule zmiana in (DataList)this[this.kluczListy]) render = zmiana.FillRender(render);
 			return render;
 		}
 

@@ -7,7 +7,7 @@ namespace Lormebex
 	/// <summary>The items of a list: "Dodaj" adds what the editor holds, "Usuń" removes the chosen one.</summary>
 	public class Selector : UserControl
 	{
-		private ListBox lista;
+		private ListBox pozycje;
 		private Button dodaj;
 		private Button usun;
 		private Control editor;
@@ -21,18 +21,18 @@ namespace Lormebex
 
 		private void InitializeComponent()
 		{
-			this.lista = new ListBox();
+			this.pozycje = new ListBox();
 			this.dodaj = new Button();
 			this.usun = new Button();
-			this.lista.SetBounds(0, 0, 510, 100);
+			this.pozycje.SetBounds(0, 0, 510, 100);
 			this.dodaj.SetBounds(516, 0, 84, 24);
 			this.usun.SetBounds(516, 30, 84, 24);
 			this.dodaj.Text = "Dodaj";
 			this.usun.Text = "Usuń";
-			this.lista.SelectedIndexChanged += new EventHandler(this.Wybierz);
+			this.pozycje.SelectedIndexChanged += new EventHandler(this.Wybierz);
 			this.dodaj.Click += new EventHandler(this.Dodaj);
 			this.usun.Click += new EventHandler(this.Usun);
-			this.Controls.AddRange(new Control[] { this.lista, this.dodaj, this.usun });
+			this.Controls.AddRange(new Control[] { this.pozycje, this.dodaj, this.usun });
 		}
 
 		public void Connect(Control editor, Type itemType, AbstractDataModule parent, DataList list)
@@ -48,20 +48,20 @@ namespace Lormebex
 			item.Initialize();
 			item.GetData(this.editor);
 			this.list.Add(item);
-			this.lista.Items.Add(item);
+			this.pozycje.Items.Add(item);
 		}
 
 		private void Usun(object sender, EventArgs e)
 		{
-			AbstractDataModule item = (AbstractDataModule)this.lista.SelectedItem;
+			AbstractDataModule item = (AbstractDataModule)this.pozycje.SelectedItem;
 			if(item == null) return;
 			this.list.Remove(item);
-			this.lista.Items.Remove(item);
+			this.pozycje.Items.Remove(item);
 		}
 
 		private void Wybierz(object sender, EventArgs e)
 		{
-			if(this.lista.SelectedItem != null) ((AbstractDataModule)this.lista.SelectedItem).SetData(this.editor);
+			if(this.pozycje.SelectedItem != null) ((AbstractDataModule)this.pozycje.SelectedItem).SetData(this.editor);
 		}
 	}
 }
